@@ -1,5 +1,3 @@
-#region
-#endregion
 namespace PEIS.zybtj
 {
     /// <summary>
