@@ -809,3 +809,5 @@ namespace PEIS {
         }
     }
 }
+
+#pragma warning restore 1591
